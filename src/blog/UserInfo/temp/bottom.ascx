@@ -1,0 +1,2 @@
+<%@ Control Inherits="UserInfo_temp_bottom" %>
+<asp:Literal ID="LitBottom" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control Inherits="UserInfo_temp_top" %>
+<asp:Literal ID="LitTop" runat="server" />
