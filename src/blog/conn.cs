@@ -10,11 +10,10 @@ public class conn {
     }
 
     public bool IsLogin() {
-        return ctx.Request.Cookies["UserName"] != null;
+        return ctx.Session["UserName"] != null;
     }
 
     public bool IsMailJifo() {
-        HttpCookie mail = ctx.Request.Cookies["MailJifo"];
-        return mail != null && mail.Value == "1";
+        return "1".Equals(ctx.Session["MailJifo"]);
     }
 }
